@@ -1,0 +1,8 @@
+namespace Blog {
+    
+    
+    public partial class Default {
+        
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl uiPosts;
+    }
+}

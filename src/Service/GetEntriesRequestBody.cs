@@ -1,0 +1,26 @@
+namespace Blog.Service {
+    using System.Runtime.Serialization;
+    using System.ServiceModel;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.webjournal.example/")]
+    public partial class GetEntriesRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int count;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int offset;
+        
+        public GetEntriesRequestBody() {
+        }
+        
+        public GetEntriesRequestBody(int count, int offset) {
+            this.count = count;
+            this.offset = offset;
+        }
+    }
+}
