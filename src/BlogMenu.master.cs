@@ -14,7 +14,7 @@ namespace Blog
 
         public void AddMenuItem(string text, string url)
         {
-            uiMenu.Items.Add(new ListItem(text, url));
+            uiMenu.Items.Add(new ListItem(text, ResolveUrl(url)));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace Blog
                 post.Title = xmlEntry.XPathSelectElement("title").Value;
                 post.Body = xmlEntry.XPathSelectElement("body").Value;
 
-                Controls.Add(post);
+                uiPosts.Controls.Add(post);
             }
         }
 

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="BlogService.asmx.cs" Class="Blog.BlogService" %>
