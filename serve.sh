@@ -3,8 +3,8 @@
 # Usage: ./serve.sh [SITE [PORT]]   (defaults: src 8080)
 set -e
 cd "$(dirname "$0")"
-dotnet build src/Blog.csproj -nologo -v q
 SITE=$(realpath "${1:-src}")
+dotnet build "$SITE/Blog.csproj" -nologo -v q
 PORT=${2:-8080}
 RUN=$(mktemp -d)
 sed -e "s|SITE|$SITE|; s|PORT|$PORT|; s|RUN|$RUN|g" nginx.conf > "$RUN/nginx.conf"

@@ -24,7 +24,6 @@ namespace Blog
         protected void HandleSettingsChanged(object sender, EventArgs e)
         {
             var cookie = new HttpCookie("Blog");
-            cookie.Path = "/";
             cookie["Username"] = uiUsername.Text;
             cookie["Theme"] = uiTheme.SelectedValue;
             cookie["Language"] = uiLanguage.SelectedValue;

@@ -166,9 +166,8 @@ def test_settings_bar_saves_cookie_and_applies_it():
 
 def main():
     global DATA
-    subprocess.run(['dotnet', 'build', os.path.join(ROOT, 'src', 'Blog.csproj'), '-nologo', '-v', 'q'], check=True)
     site = os.path.join(tempfile.mkdtemp(), 'site')
-    shutil.copytree(os.path.join(ROOT, 'src'), site, ignore=shutil.ignore_patterns('obj'))
+    shutil.copytree(os.path.join(ROOT, 'src'), site, ignore=shutil.ignore_patterns('bin', 'obj'))
     DATA = os.path.join(site, 'App_Data', 'Blog.xml')
     with open(DATA, 'w') as f:
         f.write('<blog />')
