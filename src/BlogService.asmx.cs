@@ -12,6 +12,8 @@ namespace Blog
     [WebService(Namespace = "http://www.webjournal.example/")]
     public partial class BlogService : System.Web.Services.WebService
     {
+        private static readonly object DataLock = new object();
+
         private string DataPath
         {
             get { return Server.MapPath("~/App_Data/Blog.xml"); }
@@ -30,7 +32,7 @@ namespace Blog
                     newEntry = XElement.Load(reader);
                 }
 
-                lock (Context.ApplicationInstance)
+                lock (DataLock)
                 {
                     // Retrieve the current document
                     var currentDoc = XDocument.Load(DataPath);
@@ -68,7 +70,7 @@ namespace Blog
         {
             XDocument currentDoc;
 
-            lock (Context.ApplicationInstance)
+            lock (DataLock)
             {
                 currentDoc = XDocument.Load(DataPath);
             }
@@ -119,7 +121,7 @@ namespace Blog
         {
             XDocument currentDoc;
 
-            lock (Context.ApplicationInstance)
+            lock (DataLock)
             {
                 currentDoc = XDocument.Load(DataPath);
             }

@@ -20,7 +20,7 @@ namespace Blog
 
             foreach (var username in usernames.XPathSelectElements("username"))
             {
-                Master.AddMenuItem(username.Value, string.Format("~/Default.aspx?username={0}", username.Value));
+                Master.AddMenuItem(username.Value, string.Format("~/Default.aspx?username={0}", HttpUtility.UrlEncode(username.Value)));
             }
         }
 

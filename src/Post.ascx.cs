@@ -21,8 +21,8 @@ namespace Blog
 
         public string Body
         {
-            get { return uiBody.InnerHtml; }
-            set { uiBody.InnerHtml = value; }
+            get { return uiBody.InnerText; }
+            set { uiBody.InnerText = value; }
         }
 
         public DateTime Date

@@ -11,6 +11,7 @@ import signal
 import subprocess
 import sys
 import tempfile
+import threading
 import time
 import traceback
 from html.parser import HTMLParser
@@ -51,7 +52,7 @@ def soap(method, **params):
 
 
 def add(username, title):
-    return soap('AddEntry', entry='<entry username="%s" language="en-US"><title>%s</title><body>Text</body></entry>'
+    return soap('AddEntry', entry='<entry username="%s" language="en-US"><title>%s</title><body>&lt;b&gt;Text</body></entry>'
                 % (username, title))
 
 
@@ -121,8 +122,9 @@ def test_home_page_shows_newest_posts_and_menu():
     assert status == 200
     posts = re.search(r'<div id="[^"]*uiPosts" class="posts">(.*)</html>', text, re.S).group(1)
     assert titles(posts) == ['Quote', 'B1', 'A3']
+    assert re.findall(r'uiBody">(.*?)</div>', posts) == ['&lt;b&gt;Text'] * 3
     links = [html.unescape(link) for link in re.findall(r'<a href="([^"]*)"', text)]
-    assert links == ['/NewPost.aspx', "/Default.aspx?username=o'neil", '/Default.aspx?username=bob',
+    assert links == ['/NewPost.aspx', '/Default.aspx?username=o%27neil', '/Default.aspx?username=bob',
                      '/Default.aspx?username=alice'], links
     for link in links:
         assert request(link)[0] == 200, link
@@ -162,6 +164,17 @@ def test_settings_bar_saves_cookie_and_applies_it():
     _, _, text = request('/Default.aspx', cookies=cookies)
     assert re.search(r'uiDate" class="date">\d{2}\.\d{2}\.\d{4}<', text)
     assert 'App_Themes/Green/Green.css' in text and 'value="dave"' in text
+
+
+def test_service_keeps_concurrent_entries():
+    results = []
+    threads = [threading.Thread(target=lambda i=i: results.append(add('many', 'M%d' % i))) for i in range(20)]
+    for thread in threads:
+        thread.start()
+    for thread in threads:
+        thread.join()
+    assert results == ['true'] * 20
+    assert 'count="20"' in soap('GetEntriesByUser', username='many', count=0, offset=0)
 
 
 def main():
