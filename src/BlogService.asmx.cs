@@ -76,13 +76,13 @@ namespace Blog
             }
 
             // retrieve all usernames (LINQ state)
-            var xEntries = from entry in currentDoc.XPathSelectElements("/blog/entry")
-                           select entry.Attribute("username").Value;
+            var usernames = from entry in currentDoc.XPathSelectElements("/blog/entry")
+                            select entry.Attribute("username").Value;
 
             var xResult = new XElement("result");
 
             // add all unique usernames to the XML document
-            foreach (var username in xEntries.Distinct())
+            foreach (var username in usernames.Distinct())
             {
                 xResult.Add(new XElement("username", username));
             }

@@ -27,14 +27,14 @@ namespace Blog
         protected void HandleSend(object sender, EventArgs e)
         {
             var client = new BlogServiceSoapClient();
-            var result = new XElement("entry",
+            var entry = new XElement("entry",
                 new XAttribute("username", uiUsername.Text),
                 new XAttribute("language", uiLanguage.SelectedValue),
                 new XElement("title", uiTitle.Text),
                 new XElement("body", uiPostBody.Text)
             );
 
-            if (client.AddEntry(result.ToString()))
+            if (client.AddEntry(entry.ToString()))
             {
                 Response.Redirect("~/Default.aspx");
             }
